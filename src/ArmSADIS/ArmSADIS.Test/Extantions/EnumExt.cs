@@ -12,18 +12,18 @@ namespace ArmSadis.Test.Extantions
             // arrange
             const string resultAB = "Асфальтобетон";
             const string resultPT = "Переходный тип";
-            const string resilutDirt = "Грунт";
-            const string resilutRoadside = "Обочины";
+            const string resultDirt = "Грунт";
+            const string resultRoadside = "Обочины";
 
             // assert
             Assert.AreEqual(resultAB, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "AB"));
             Assert.AreEqual(resultPT, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "PT"));
-            Assert.AreEqual(resilutDirt, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "DIRT"));
-            Assert.AreEqual(resilutRoadside, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "ROADSIDE"));
+            Assert.AreEqual(resultDirt, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "DIRT"));
+            Assert.AreEqual(resultRoadside, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "ROADSIDE"));
             Assert.AreEqual(resultAB, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "AB"));
             Assert.AreEqual(resultPT, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "PT"));
-            Assert.AreEqual(resilutDirt, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "Dirt"));
-            Assert.AreEqual(resilutRoadside, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "Roadside"));
+            Assert.AreEqual(resultDirt, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "Dirt"));
+            Assert.AreEqual(resultRoadside, ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(ElementArea), "Roadside"));
             Assert.AreEqual("КДМ", ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(VehicleType), "KDM"));
             Assert.AreEqual("Грейдер", ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(VehicleType), "GRADER"));
             Assert.AreEqual("МТЗ-82", ArmSADIS.Classes.Extantions.EnumExt.GetEnumItemDescription(typeof(VehicleType), "MTZ82"));
